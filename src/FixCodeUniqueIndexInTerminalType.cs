@@ -10,4 +10,30 @@ using Shared.Data.DbContexts;
 [Migration("20250414125947_FixCodeUniqueIndexInTerminalType")]
 public partial class FixCodeUniqueIndexInTerminalType : Migration
 {
+    /// <inheritdoc />
+    protected override void Up(MigrationBuilder migrationBuilder)
+    {
+        migrationBuilder.DropIndex(
+            name: "IX_TerminalTypes_Code",
+            table: "TerminalTypes");
+
+        migrationBuilder.CreateIndex(
+            name: "IX_TerminalTypes_Code",
+            table: "TerminalTypes",
+            column: "Code",
+            unique: true);
+    }
+
+    /// <inheritdoc />
+    protected override void Down(MigrationBuilder migrationBuilder)
+    {
+        migrationBuilder.DropIndex(
+            name: "IX_TerminalTypes_Code",
+            table: "TerminalTypes");
+
+        migrationBuilder.CreateIndex(
+            name: "IX_TerminalTypes_Code",
+            table: "TerminalTypes",
+            column: "Code");
+    }
 }

@@ -12,5 +12,30 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250530041017_MakeStockMovementTypeNonNullableInPackagingMaterialAllocation")]
     public partial class MakeStockMovementTypeNonNullableInPackagingMaterialAllocation : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AlterColumn<int>(
+                name: "StockMovementType",
+                table: "PackagingMaterialAllocations",
+                type: "int",
+                nullable: false,
+                defaultValue: 0,
+                oldClrType: typeof(int),
+                oldType: "int",
+                oldNullable: true);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AlterColumn<int>(
+                name: "StockMovementType",
+                table: "PackagingMaterialAllocations",
+                type: "int",
+                nullable: true,
+                oldClrType: typeof(int),
+                oldType: "int");
+        }
     }
 }
